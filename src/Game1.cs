@@ -11,9 +11,18 @@ namespace TestVoxelRenderQuery
 {
     public class Game1 : Game
     {
+        public Game1()
+        {
+            new GraphicsDeviceManager(this);
+        }
+
         protected override void Initialize()
         {
-
+            YawPitchCamera.Width = GraphicsDevice.Viewport.Width;
+            YawPitchCamera.Height = GraphicsDevice.Viewport.Height;
+            YawPitchCamera.DPI = 0.005f;
+            YawPitchCamera.Initialize();
+            base.Initialize();
         }
 
         protected override void LoadContent()
@@ -28,6 +37,7 @@ namespace TestVoxelRenderQuery
 
         protected override void Draw(GameTime gameTime)
         {
+            GraphicsDevice.Clear(Color.CornflowerBlue);
         }
 
         /// <summary>

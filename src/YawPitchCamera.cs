@@ -24,7 +24,8 @@ namespace TestVoxelRenderQuery
 
         public static void Initialize()
         {
-
+            Mouse.SetPosition(Width / 2, Height / 2);
+            YawPitchMatrix = Matrix.CreateFromYawPitchRoll(Yaw, Pitch, 0);
         }
 
         public static void Move(Vector3 direction)
@@ -36,7 +37,17 @@ namespace TestVoxelRenderQuery
    
         public static void Update()
         {
-           
+            MouseState mouse = Mouse.GetState();
+            Yaw -= (mouse.X - Width / 2) * DPI;
+            Pitch -= (mouse.Y - Height / 2) * DPI;
+            Mouse.SetPosition(Width / 2, Height / 2);
+            YawPitchMatrix = Matrix.CreateFromYawPitchRoll(Yaw, Pitch, 0);
+
+            KeyboardState keys = Keyboard.GetState();
+            if (keys.IsKeyDown(Keys.W)) Move(Vector3.Transform(Vector3.Forward, YawPitchMatrix));
+            if (keys.IsKeyDown(Keys.S)) Move(Vector3.Transform(Vector3.Backward, YawPitchMatrix));
+            if (keys.IsKeyDown(Keys.A)) Move(Vector3.Transform(Vector3.Left, YawPitchMatrix));
+            if (keys.IsKeyDown(Keys.D)) Move(Vector3.Transform(Vector3.Right, YawPitchMatrix));
         }
     }
 }

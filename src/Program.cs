@@ -1,0 +1,11 @@
+namespace TestVoxelRenderQuery
+{
+    static class Program
+    {
+        static void Main()
+        {
+            using var game = new Game1();
+            game.Run();
+        }
+    }
+}
