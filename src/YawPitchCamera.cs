@@ -40,8 +40,7 @@ namespace TestVoxelRenderQuery
             MouseState mouse = Mouse.GetState();
             Yaw -= (mouse.X - Width / 2) * DPI;
             Pitch -= (mouse.Y - Height / 2) * DPI;
-            Mouse.SetPosition(Width / 2, Height / 2);
-            YawPitchMatrix = Matrix.CreateFromYawPitchRoll(Yaw, Pitch, 0);
+            Initialize();
 
             KeyboardState keys = Keyboard.GetState();
             if (keys.IsKeyDown(Keys.W)) Move(Vector3.Transform(Vector3.Forward, YawPitchMatrix));
